@@ -99,5 +99,9 @@ public class MenuGroupSetting_MenuGroupSetting : System.Web.UI.Page, IRequiresSe
         txtLabel.Insert(1, lLanguage_Data[2].Lang);
         txtLabel.Insert(2, lLanguage_Data[3].Lang);
     }
+    protected void Page_Unload(object sender, EventArgs e)
+    {
+        conn.Close();
+    }
 
 }

@@ -12,7 +12,6 @@ namespace pRoMiSeLanguage
 
     public class pRoMiSeLanguage
     {
-        // The second and third arguments, -1 from the page, narrow nothing.
         public static List<Language_Data> ListLangInfo(int id, int second, int third, int langID, string filePath)
         {
             return XDocument.Load(filePath).Root.Elements("Text")
