@@ -88,8 +88,7 @@ public class MenuGroupSetting_MenuGroupSetting : System.Web.UI.Page, IRequiresSe
         langFilePath += "\\Resources\\";
         langFilePath += langFileName;
 
-        List<pRoMiSeLanguage.Language_Data> lLanguage_Data = new List<pRoMiSeLanguage.Language_Data>();
-        lLanguage_Data = pRoMiSeLanguage.pRoMiSeLanguage.ListLangInfo(40001, -1, -1, langValue, langFilePath);
+        List<pRoMiSeLanguage.Language_Data> lLanguage_Data = pRoMiSeLanguage.pRoMiSeLanguage.ListLangInfo(40001, -1, -1, langValue, langFilePath);
 
         Label1.Text = lLanguage_Data[0].Lang;
         // txtLabel is positional: entries 1 to 3 of the language data become indexes 0 to 2, and
